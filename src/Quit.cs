@@ -1,0 +1,11 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+public class Quit : MonoBehaviour
+{
+    public void OnQuits()
+    {
+        Application.Quit();
+    }
+
+}
