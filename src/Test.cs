@@ -2,6 +2,7 @@ using UnityEngine;
 
 public partial class Test : MonoBehaviour
 {
+    public GameObject obj;
     public void Green()
     {
         obj.GetComponent<Renderer>().material.color = Color.green;
