@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class Test : MonoBehaviour
+public class Test : MonoBehaviour
 {
     public GameObject obj;
     public void Green()
